@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Multi_Roblox
+{
+    public partial class App : Application
+    {
+    }
+}
